@@ -6,6 +6,10 @@ namespace Syncfusion.SampleBrowser.UWP.Layout.Syncfusion_SampleBrowser_UWP_Layou
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal sealed partial class XamlTypeInfoProvider
     {
+        private object get_59_SfNumericUpDown_IsEditable(object instance)
+        {
+            return (instance as global::Syncfusion.UI.Xaml.Controls.Input.SfNumericUpDown).IsEditable;
+        }
         /// <summary>
         /// Every accessor here casts the instance with "as", so an object of another type becomes
         /// null and the member access then throws NullReferenceException instead of
