@@ -16,7 +16,7 @@ void Set(IXamlType type, object instance, string member, object value, string on
 {
     IXamlMember xamlMember = type.GetMember(member);
     xamlMember.SetValue(instance, value);
-    written.Add((type.FullName.Substring(type.FullName.LastIndexOf('.') + 1) + "." + member + on, xamlMember, instance));
+    written.Add((type.UnderlyingType.Name + "." + member + on, xamlMember, instance));
 }
 
 IXamlType personType = provider.GetXamlType("Layout.Carousel.Person");
